@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Objects;
+using System.Data.SQLite.Linq;
 using System.Linq;
 using System.Xml.Linq;
 using Domain.MainModule.DatenEntities;
@@ -8,7 +9,7 @@ using Xunit;
 
 namespace Domain.MainModule.Tests
 {
-    // EF4 cannot load a model under Mono here, so the embedded model is held against the code it maps.
+    // EF4 cannot load a model under Mono here, so the embedded model is held against the code it maps and the SQLite provider's manifest.
     public class ScDataModelTests
     {
         private static readonly Dictionary<string, Type> EdmTypes = new Dictionary<string, Type>
@@ -17,9 +18,17 @@ namespace Domain.MainModule.Tests
             { "Decimal", typeof(decimal) }, { "String", typeof(string) }, { "DateTime", typeof(DateTime) },
         };
 
-        private static XElement Load(string name)
+        // The schema version of each namespace that a conceptual, storage or mapping file may be in.
+        private static readonly Dictionary<string, int> SchemaVersions = new Dictionary<string, int>
         {
-            using (var stream = typeof(sc_dataEntities).Assembly.GetManifestResourceStream(name))
+            { "http://schemas.microsoft.com/ado/2006/04/edm", 1 }, { "http://schemas.microsoft.com/ado/2008/09/edm", 2 },
+            { "http://schemas.microsoft.com/ado/2006/04/edm/ssdl", 1 }, { "http://schemas.microsoft.com/ado/2009/02/edm/ssdl", 2 },
+            { "urn:schemas-microsoft-com:windows:storage:mapping:CS", 1 }, { "http://schemas.microsoft.com/ado/2008/09/mapping/cs", 2 },
+        };
+
+        private static XElement Load(Type type, string name)
+        {
+            using (var stream = type.Assembly.GetManifestResourceStream(name))
                 return XElement.Load(stream);
         }
 
@@ -31,9 +40,13 @@ namespace Domain.MainModule.Tests
         [Fact]
         public void TheEmbeddedModelFitsTheObjectSetsAndTheirClasses()
         {
-            var conceptual = Load("sc_data.csdl");
-            var storage = Load("sc_data.ssdl");
-            var mapping = Load("sc_data.msl");
+            var conceptual = Load(typeof(sc_dataEntities), "sc_data.csdl");
+            var storage = Load(typeof(sc_dataEntities), "sc_data.ssdl");
+            var mapping = Load(typeof(sc_dataEntities), "sc_data.msl");
+            var storeTypes = Load(typeof(SQLiteProviderFactory), "System.Data.SQLite.SQLiteProviderServices.ProviderManifest.xml")
+                .Descendants().Where(e => e.Name.LocalName == "Type").Select(t => (string)t.Attribute("Name")).ToList();
+            Assert.Equal(SchemaVersions[conceptual.Name.NamespaceName], SchemaVersions[mapping.Name.NamespaceName]);
+            Assert.Equal(SchemaVersions[storage.Name.NamespaceName], SchemaVersions[mapping.Name.NamespaceName]);
             var container = Children(conceptual, "EntityContainer").Single(c => (string)c.Attribute("Name") == sc_dataEntities.ContainerName);
             var objectSets = typeof(sc_dataEntities).GetProperties()
                 .Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(ObjectSet<>)).ToList();
@@ -62,6 +75,7 @@ namespace Domain.MainModule.Tests
                     .Elements().Single().Elements().Single();
                 var table = Children(storage, "EntityType").Single(t => (string)t.Attribute("Name") == (string)fragment.Attribute("StoreEntitySet"));
                 var columns = Children(table, "Property").Select(c => (string)c.Attribute("Name")).ToList();
+                Assert.All(Children(table, "Property"), c => Assert.Contains((string)c.Attribute("Type"), storeTypes));
                 var mapped = Children(fragment, "ScalarProperty").ToDictionary(p => (string)p.Attribute("Name"), p => (string)p.Attribute("ColumnName"));
                 Assert.Equal(properties.Keys.OrderBy(n => n), mapped.Keys.OrderBy(n => n));
                 Assert.All(mapped.Values, column => Assert.Contains(column, columns));
