@@ -382,7 +382,8 @@ CREATE TABLE public."Email_new" (
 	"EmailAddress" character varying(255),
 	"ID" integer NOT NULL,
 	"PartnerID" integer NOT NULL,
-	"Standard" boolean NOT NULL
+	"Standard" boolean NOT NULL,
+	PRIMARY KEY ("ID")
 );
 
 CREATE TABLE public."FootNotes" (

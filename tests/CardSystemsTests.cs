@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Data.Linq.Mapping;
 using System.Linq;
 using Domain.MainModule;
 using Npgsql;
@@ -96,6 +97,14 @@ INSERT INTO public.""Configuration"" (""ID"", ""PartnerID"", ""PercentOne"", ""P
             Assert.Equal(38, tables.Count);
             foreach (var table in tables)
                 Assert.Empty((IEnumerable)table.GetValue(db));
+        }
+
+        [Fact]
+        public void EmailNewIsKeyedByItsIdForUpdatesAndDeletes()
+        {
+            var type = new AttributeMappingSource().GetModel(typeof(CardSystems)).GetMetaType(typeof(EmailNew));
+
+            Assert.Equal(new[] { "ID" }, type.IdentityMembers.Select(m => m.Name));
         }
     }
 }

@@ -49,7 +49,7 @@ namespace Domain.MainModule
 		}
 		
 		[DebuggerNonUserCode()]
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", Name="\"ID\"", DbType="integer(32,0)", IsDbGenerated=true, CanBeNull=false, Expression="nextval(\'\"Email_ID_seq\"\')")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", Name="\"ID\"", DbType="integer(32,0)", IsPrimaryKey=true, IsDbGenerated=true, CanBeNull=false, Expression="nextval(\'\"Email_ID_seq\"\')")]
 		public int ID
 		{
 			get
