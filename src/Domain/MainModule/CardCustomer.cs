@@ -17,7 +17,7 @@ namespace Domain.MainModule
 		
 		private int _id;
 		
-		private int _iddAta;
+		private int _idData;
 		
 		private string _identifier;
 		
@@ -94,19 +94,19 @@ namespace Domain.MainModule
 		}
 		
 		[global::System.Diagnostics.DebuggerNonUserCode()]
-		[Column(Storage="_iddAta", Name="\"ID_Data\"", DbType="integer(32,0)", IsPrimaryKey=true, IsDbGenerated=true, CanBeNull=false, Expression="nextval(\'\"CardCustomer_ID_Data_seq\"\')")]
-		public int IddAta
+		[Column(Storage="_idData", Name="\"ID_Data\"", DbType="integer(32,0)", IsPrimaryKey=true, IsDbGenerated=true, CanBeNull=false, Expression="nextval(\'\"CardCustomer_ID_Data_seq\"\')")]
+		public int IDData
 		{
 			get
 			{
-				return this._iddAta;
+				return this._idData;
 			}
 			set
 			{
-				if ((value != this._iddAta))
+				if ((value != this._idData))
 				{
-					this._iddAta = value;
-					this.OnPropertyChanged("IddAta");
+					this._idData = value;
+					this.OnPropertyChanged("IDData");
 				}
 			}
 		}

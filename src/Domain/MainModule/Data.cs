@@ -30,7 +30,7 @@ namespace Domain.MainModule
 		
 		private int _billID;
 		
-		private System.Nullable<int> _billIdoPerator;
+		private System.Nullable<int> _billIDOperator;
 		
 		private System.Nullable<int> _billNez;
 		
@@ -168,19 +168,19 @@ namespace Domain.MainModule
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_billIdoPerator", Name="\"BillIdOperator\"", DbType="integer(32,0)")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_billIDOperator", Name="\"BillIdOperator\"", DbType="integer(32,0)")]
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		public System.Nullable<int> BillIDOperator
 		{
 			get
 			{
-				return this._billIdoPerator;
+				return this._billIDOperator;
 			}
 			set
 			{
-				if ((value != this._billIdoPerator))
+				if ((value != this._billIDOperator))
 				{
-					this._billIdoPerator = value;
+					this._billIDOperator = value;
 					this.OnPropertyChanged("BillIDOperator");
 				}
 			}

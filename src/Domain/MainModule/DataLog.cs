@@ -13,7 +13,7 @@ namespace Domain.MainModule
 		private int? _billBorstel;
 		private int? _billCux;
 		private int _billID;
-		private int? _billIdoPerator;
+		private int? _billIDOperator;
 		private int? _billNez;
 		private int? _billSc;
 		private int _bonus;
@@ -118,21 +118,21 @@ namespace Domain.MainModule
 			}
 		}
 		
-		[Column(Storage="_billIdoPerator", Name="\"BillIdOperator\"", DbType="integer(32,0)")]
+		[Column(Storage="_billIDOperator", Name="\"BillIdOperator\"", DbType="integer(32,0)")]
 		[DebuggerNonUserCode()]
 		public int? BillIDOperator
 		{
 			get
 			{
-				return this._billIdoPerator;
+				return this._billIDOperator;
 			}
 			set
 			{
 				int? newValue = value;
-				int? oldValue = this._billIdoPerator;
+				int? oldValue = this._billIDOperator;
 				if (((newValue.GetValueOrDefault() == oldValue.GetValueOrDefault()) && (newValue.HasValue == oldValue.HasValue)) == false)
 				{
-					this._billIdoPerator = value;
+					this._billIDOperator = value;
 					this.OnPropertyChanged("BillIDOperator");
 				}
 			}
