@@ -11,8 +11,6 @@ namespace Domain.MainModule
 	[Table(Name="public.\"ChangedCards\"")]
 	public class ChangedCards : INotifyPropertyChanged
 	{
-		private System.ComponentModel.PropertyChangedEventHandler PropertyChanged1;
-		
 		private int _cardNumberNew;
 		
 		private int _cardNumberOld;
@@ -23,33 +21,12 @@ namespace Domain.MainModule
 		
 		private string _reason;
 		
-		public event PropertyChangedEventHandler PropertyChanged {
-			add {
-				System.ComponentModel.PropertyChangedEventHandler h = PropertyChanged1;
-				System.ComponentModel.PropertyChangedEventHandler _h;
-				do {
-					_h = h;
-					System.ComponentModel.PropertyChangedEventHandler h2 = (System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(_h, value));
-					h = System.Threading.Interlocked.CompareExchange(ref PropertyChanged1, h2, _h);
-				}
-				while (!object.ReferenceEquals(h, _h));
-			}
-			remove {
-				System.ComponentModel.PropertyChangedEventHandler h = PropertyChanged1;
-				System.ComponentModel.PropertyChangedEventHandler _h;
-				do {
-					_h = h;
-					System.ComponentModel.PropertyChangedEventHandler h2 = (System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(_h, value));
-					h = System.Threading.Interlocked.CompareExchange(ref PropertyChanged1, h2, _h);
-				}
-				while (!object.ReferenceEquals(h, _h));
-			}
-		}
+		public event PropertyChangedEventHandler PropertyChanged;
 		
 		protected virtual void OnPropertyChanged(string propertyName)
 		{
-			if ((this.PropertyChanged1 != null)) {
-				this.PropertyChanged1(this, new PropertyChangedEventArgs(propertyName));
+			if ((this.PropertyChanged != null)) {
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
 		}
 		

@@ -11,8 +11,6 @@ namespace Domain.MainModule
 	[Table(Name="public.\"Configuration\"")]
 	public class Configuration : INotifyPropertyChanged
 	{
-		private System.ComponentModel.PropertyChangedEventHandler PropertyChanged1;
-		
 		private string _bmpOne;
 		
 		private int _id;
@@ -25,33 +23,12 @@ namespace Domain.MainModule
 		
 		private decimal _percentOne;
 		
-		public event PropertyChangedEventHandler PropertyChanged {
-			add {
-				System.ComponentModel.PropertyChangedEventHandler h = PropertyChanged1;
-				System.ComponentModel.PropertyChangedEventHandler _h;
-				do {
-					_h = h;
-					System.ComponentModel.PropertyChangedEventHandler h2 = (System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(_h, value));
-					h = System.Threading.Interlocked.CompareExchange(ref PropertyChanged1, h2, _h);
-				}
-				while (!object.ReferenceEquals(h, _h));
-			}
-			remove {
-				System.ComponentModel.PropertyChangedEventHandler h = PropertyChanged1;
-				System.ComponentModel.PropertyChangedEventHandler _h;
-				do {
-					_h = h;
-					System.ComponentModel.PropertyChangedEventHandler h2 = (System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(_h, value));
-					h = System.Threading.Interlocked.CompareExchange(ref PropertyChanged1, h2, _h);
-				}
-				while (!object.ReferenceEquals(h, _h));
-			}
-		}
+		public event PropertyChangedEventHandler PropertyChanged;
 		
 		protected virtual void OnPropertyChanged(string propertyName)
 		{
-			if ((this.PropertyChanged1 != null)) {
-				this.PropertyChanged1(this, new PropertyChangedEventArgs(propertyName));
+			if ((this.PropertyChanged != null)) {
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
 		}
 		
