@@ -70,9 +70,7 @@ namespace Domain.MainModule
 			}
 			set
 			{
-				int? newValue = value;
-				int? oldValue = this._billBorstel;
-				if (((newValue.GetValueOrDefault() == oldValue.GetValueOrDefault()) && (newValue.HasValue == oldValue.HasValue)) == false)
+				if ((value != this._billBorstel))
 				{
 					this._billBorstel = value;
 					this.OnPropertyChanged("BillBorstel");
@@ -90,9 +88,7 @@ namespace Domain.MainModule
 			}
 			set
 			{
-				int? newValue = value;
-				int? oldValue = this._billCux;
-				if (((newValue.GetValueOrDefault() == oldValue.GetValueOrDefault()) && (newValue.HasValue == oldValue.HasValue)) == false)
+				if ((value != this._billCux))
 				{
 					this._billCux = value;
 					this.OnPropertyChanged("BillCux");
@@ -128,9 +124,7 @@ namespace Domain.MainModule
 			}
 			set
 			{
-				int? newValue = value;
-				int? oldValue = this._billIDOperator;
-				if (((newValue.GetValueOrDefault() == oldValue.GetValueOrDefault()) && (newValue.HasValue == oldValue.HasValue)) == false)
+				if ((value != this._billIDOperator))
 				{
 					this._billIDOperator = value;
 					this.OnPropertyChanged("BillIDOperator");
@@ -148,9 +142,7 @@ namespace Domain.MainModule
 			}
 			set
 			{
-				int? newValue = value;
-				int? oldValue = this._billNez;
-				if (((newValue.GetValueOrDefault() == oldValue.GetValueOrDefault()) && (newValue.HasValue == oldValue.HasValue)) == false)
+				if ((value != this._billNez))
 				{
 					this._billNez = value;
 					this.OnPropertyChanged("BillNez");
@@ -168,9 +160,7 @@ namespace Domain.MainModule
 			}
 			set
 			{
-				int? newValue = value;
-				int? oldValue = this._billSc;
-				if (((newValue.GetValueOrDefault() == oldValue.GetValueOrDefault()) && (newValue.HasValue == oldValue.HasValue)) == false)
+				if ((value != this._billSc))
 				{
 					this._billSc = value;
 					this.OnPropertyChanged("BillSc");
@@ -224,9 +214,7 @@ namespace Domain.MainModule
 			}
 			set
 			{
-				int? newValue = value;
-				int? oldValue = this._bonusTotal;
-				if (((newValue.GetValueOrDefault() == oldValue.GetValueOrDefault()) && (newValue.HasValue == oldValue.HasValue)) == false)
+				if ((value != this._bonusTotal))
 				{
 					this._bonusTotal = value;
 					this.OnPropertyChanged("BonusTotal");
@@ -244,9 +232,7 @@ namespace Domain.MainModule
 			}
 			set
 			{
-				System.Nullable<DateTime> newValue = value;
-				System.Nullable<DateTime> oldValue = this._bookingDate;
-				if ((((newValue.HasValue == oldValue.HasValue) && ((newValue.HasValue == false) || (newValue.GetValueOrDefault() == oldValue.GetValueOrDefault()))) == false))
+				if ((value != this._bookingDate))
 				{
 					this._bookingDate = value;
 					this.OnPropertyChanged("BookingDate");
@@ -282,9 +268,7 @@ namespace Domain.MainModule
 			}
 			set
 			{
-				System.Nullable<DateTime> newValue = value;
-				System.Nullable<DateTime> oldValue = this._created;
-				if ((((newValue.HasValue == oldValue.HasValue) && ((newValue.HasValue == false) || (newValue.GetValueOrDefault() == oldValue.GetValueOrDefault()))) == false))
+				if ((value != this._created))
 				{
 					this._created = value;
 					this.OnPropertyChanged("Created");
@@ -356,9 +340,7 @@ namespace Domain.MainModule
 			}
 			set
 			{
-				System.Nullable<bool> newValue = value;
-				System.Nullable<bool> oldValue = this._isClosed;
-				if (((newValue.GetValueOrDefault() == oldValue.GetValueOrDefault()) && (newValue.HasValue == oldValue.HasValue)) == false)
+				if ((value != this._isClosed))
 				{
 					this._isClosed = value;
 					this.OnPropertyChanged("IsClosed");
@@ -376,9 +358,7 @@ namespace Domain.MainModule
 			}
 			set
 			{
-				int? newValue = value;
-				int? oldValue = this._oldCardNumber;
-				if (((newValue.GetValueOrDefault() == oldValue.GetValueOrDefault()) && (newValue.HasValue == oldValue.HasValue)) == false)
+				if ((value != this._oldCardNumber))
 				{
 					this._oldCardNumber = value;
 					this.OnPropertyChanged("OldCardNumber");
@@ -504,9 +484,7 @@ namespace Domain.MainModule
 			}
 			set
 			{
-				int? newValue = value;
-				int? oldValue = this._sentBy;
-				if (((newValue.GetValueOrDefault() == oldValue.GetValueOrDefault()) && (newValue.HasValue == oldValue.HasValue)) == false)
+				if ((value != this._sentBy))
 				{
 					this._sentBy = value;
 					this.OnPropertyChanged("SentBy");
@@ -524,9 +502,7 @@ namespace Domain.MainModule
 			}
 			set
 			{
-				System.Nullable<DateTime> newValue = value;
-				System.Nullable<DateTime> oldValue = this._sentDate;
-				if ((((newValue.HasValue == oldValue.HasValue) && ((newValue.HasValue == false) || (newValue.GetValueOrDefault() == oldValue.GetValueOrDefault()))) == false))
+				if ((value != this._sentDate))
 				{
 					this._sentDate = value;
 					this.OnPropertyChanged("SentDate");
