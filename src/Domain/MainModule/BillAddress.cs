@@ -309,7 +309,7 @@ namespace Domain.MainModule
 			}
 			set
 			{
-				if (((object)value != (object)_partner.Entity))
+				if ((value != _partner.Entity))
 				{
 					if ((_partner.Entity != null))
 					{

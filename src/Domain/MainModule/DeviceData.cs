@@ -155,7 +155,7 @@ namespace Domain.MainModule {
 		public Partner Partner {
 			get { return _partner.Entity; }
 			set {
-				if ((object)value != (object)_partner.Entity) {
+				if (value != _partner.Entity) {
 					if (_partner.Entity != null) {
 						var previousPartner = _partner.Entity;
 						_partner.Entity = null;

@@ -885,7 +885,7 @@ namespace Domain.MainModule {
 			}
 			set {
 				Partner previousValue = this._partner.Entity;
-				if (((object)previousValue != (object)value)) {
+				if ((previousValue != value)) {
 					if ((previousValue != null)) {
 						this._partner.Entity = null;
 						previousValue.Bank.Remove(this);
