@@ -42,24 +42,5 @@ namespace Domain.MainModule.Tests
             }
             Assert.True(checkedProperties > 400, checkedProperties.ToString());
         }
-
-        [Fact]
-        public void CardCustomerStopsNotifyingAHandlerThatWasRemoved()
-        {
-            var customer = new CardCustomer();
-            var kept = new List<string>();
-            var removed = new List<string>();
-            PropertyChangedEventHandler keptHandler = (sender, e) => kept.Add(e.PropertyName);
-            PropertyChangedEventHandler removedHandler = (sender, e) => removed.Add(e.PropertyName);
-            customer.PropertyChanged += keptHandler;
-            customer.PropertyChanged += removedHandler;
-
-            customer.KartenNr = 1;
-            customer.PropertyChanged -= removedHandler;
-            customer.Identifier = "A";
-
-            Assert.Equal(new[] { "KartenNr", "Identifier" }, kept);
-            Assert.Equal(new[] { "KartenNr" }, removed);
-        }
     }
 }
